@@ -300,7 +300,7 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked);
+                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkPaypal_LinkClicked);
                 if (_lnkPaypal != null)
                 {
                     _lnkPaypal.LinkClicked -= value2;
@@ -335,7 +335,7 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(LinkLabel2_LinkClicked);
+                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkKakaoID_LinkClicked);
                 if (_lnkKakaoID != null)
                 {
                     _lnkKakaoID.LinkClicked -= value2;
@@ -370,7 +370,7 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(LinkLabel3_LinkClicked);
+                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkWooriBank_LinkClicked);
                 if (_lnkWooriBank != null)
                 {
                     _lnkWooriBank.LinkClicked -= value2;
@@ -405,7 +405,7 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(LinkLabel4_LinkClicked);
+                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkKakaoBank_LinkClicked);
                 if (_lnkKakaoBank != null)
                 {
                     _lnkKakaoBank.LinkClicked -= value2;
@@ -527,28 +527,28 @@ namespace JalsaVia
             }
         }
 
-        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkPaypal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("https://www.paypal.me/exampledonee");
             lnkPaypal.LinkVisited = true;
             lnkPaypal.VisitedLinkColor = Color.Black;
         }
 
-        private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkKakaoID_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Clipboard.SetText(lnkKakaoID.Text);
             lnkKakaoID.LinkVisited = true;
             lnkKakaoID.VisitedLinkColor = Color.Black;
         }
 
-        private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkWooriBank_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Clipboard.SetText(Strings.Replace(lnkWooriBank.Text, "-", ""));
             lnkWooriBank.LinkVisited = true;
             lnkWooriBank.VisitedLinkColor = Color.Black;
         }
 
-        private void LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkKakaoBank_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Clipboard.SetText(Strings.Replace(lnkKakaoBank.Text, "-", ""));
             lnkKakaoBank.LinkVisited = true;
