@@ -300,15 +300,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkPaypal_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(lnkPaypal_LinkClicked);
                 if (_lnkPaypal != null)
                 {
-                    _lnkPaypal.LinkClicked -= value2;
+                    _lnkPaypal.LinkClicked -= handler;
                 }
                 _lnkPaypal = value;
                 if (_lnkPaypal != null)
                 {
-                    _lnkPaypal.LinkClicked += value2;
+                    _lnkPaypal.LinkClicked += handler;
                 }
             }
         }
@@ -335,15 +335,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkKakaoID_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(lnkKakaoID_LinkClicked);
                 if (_lnkKakaoID != null)
                 {
-                    _lnkKakaoID.LinkClicked -= value2;
+                    _lnkKakaoID.LinkClicked -= handler;
                 }
                 _lnkKakaoID = value;
                 if (_lnkKakaoID != null)
                 {
-                    _lnkKakaoID.LinkClicked += value2;
+                    _lnkKakaoID.LinkClicked += handler;
                 }
             }
         }
@@ -370,15 +370,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkWooriBank_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(lnkWooriBank_LinkClicked);
                 if (_lnkWooriBank != null)
                 {
-                    _lnkWooriBank.LinkClicked -= value2;
+                    _lnkWooriBank.LinkClicked -= handler;
                 }
                 _lnkWooriBank = value;
                 if (_lnkWooriBank != null)
                 {
-                    _lnkWooriBank.LinkClicked += value2;
+                    _lnkWooriBank.LinkClicked += handler;
                 }
             }
         }
@@ -405,15 +405,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(lnkKakaoBank_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(lnkKakaoBank_LinkClicked);
                 if (_lnkKakaoBank != null)
                 {
-                    _lnkKakaoBank.LinkClicked -= value2;
+                    _lnkKakaoBank.LinkClicked -= handler;
                 }
                 _lnkKakaoBank = value;
                 if (_lnkKakaoBank != null)
                 {
-                    _lnkKakaoBank.LinkClicked += value2;
+                    _lnkKakaoBank.LinkClicked += handler;
                 }
             }
         }
@@ -440,15 +440,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.lnkPhone_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.lnkPhone_LinkClicked);
                 if (_lnkPhone != null)
                 {
-                    _lnkPhone.LinkClicked -= value2;
+                    _lnkPhone.LinkClicked -= handler;
                 }
                 _lnkPhone = value;
                 if (_lnkPhone != null)
                 {
-                    _lnkPhone.LinkClicked += value2;
+                    _lnkPhone.LinkClicked += handler;
                 }
             }
         }
@@ -501,15 +501,15 @@ namespace JalsaVia
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.lnkEmail_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.lnkEmail_LinkClicked);
                 if (_lnkEmail != null)
                 {
-                    _lnkEmail.LinkClicked -= value2;
+                    _lnkEmail.LinkClicked -= handler;
                 }
                 _lnkEmail = value;
                 if (_lnkEmail != null)
                 {
-                    _lnkEmail.LinkClicked += value2;
+                    _lnkEmail.LinkClicked += handler;
                 }
             }
         }
